@@ -272,5 +272,158 @@ namespace Threed {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void let_OptionBtnGraphics([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        
+        /// <summary>
+        ///PictureAnimationDelay property</summary>
+        extern short ISSOption.PictureAnimationDelay { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///PictureAnimationEnabled property</summary>
+        extern bool ISSOption.PictureAnimationEnabled { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///BackColor property</summary>
+        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")]
+        extern uint ISSOption.BackColor { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///BackStyle property</summary>
+        extern Constants_BackStyle ISSOption.BackStyle { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///CaptionStyle property</summary>
+        extern Constants_CaptionStyle ISSOption.CaptionStyle { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///Enabled property</summary>
+        extern bool ISSOption.Enabled { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///Font property</summary>
+        extern StdType.IFontDisp ISSOption.Font { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("StdType.IFontDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("StdType.IFontDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///Font3D property</summary>
+        extern Constants_Font3D ISSOption.Font3D { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///FontBold property</summary>
+        extern bool ISSOption.FontBold { [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///FontItalic property</summary>
+        extern bool ISSOption.FontItalic { [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///FontName property</summary>
+        extern string ISSOption.FontName { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///FontSize property</summary>
+        extern float ISSOption.FontSize { [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///FontStrikethru property</summary>
+        extern bool ISSOption.FontStrikethru { [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///FontUnderline property</summary>
+        extern bool ISSOption.FontUnderline { [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///ForeColor property</summary>
+        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")]
+        extern uint ISSOption.ForeColor { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///hWnd property</summary>
+        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_HANDLE")]
+        extern int ISSOption.hWnd { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_HANDLE")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+        
+        /// <summary>
+        ///MarqueeDelay property</summary>
+        extern short ISSOption.MarqueeDelay { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///MarqueeDirection property</summary>
+        extern Constants_MarqueeDirection ISSOption.MarqueeDirection { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///MarqueeScrollAmount property</summary>
+        extern short ISSOption.MarqueeScrollAmount { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///MarqueeStyle property</summary>
+        extern Constants_MarqueeStyle ISSOption.MarqueeStyle { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///MouseIcon property</summary>
+        extern StdType.IPictureDisp ISSOption.MouseIcon { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///MousePointer property</summary>
+        extern Constants_MousePointer ISSOption.MousePointer { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///OLEDropMode property</summary>
+        extern Constants_OLEDrop ISSOption.OLEDropMode { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///Picture property</summary>
+        extern StdType.IPictureDisp ISSOption.Picture { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///PictureFrames property</summary>
+        extern short ISSOption.PictureFrames { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///PictureMaskColor property</summary>
+        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")]
+        extern uint ISSOption.PictureMaskColor { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///PictureUseMask property</summary>
+        extern bool ISSOption.PictureUseMask { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///TagVariant property</summary>
+        extern object ISSOption.TagVariant { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///Caption property</summary>
+        extern string ISSOption.Caption { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(12)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(12)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///Alignment property</summary>
+        extern Constants_AlignTo ISSOption.Alignment { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///PictureAlignment property</summary>
+        extern Constants_PictureAlignment ISSOption.PictureAlignment { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///Value property</summary>
+        extern bool ISSOption.Value { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///_Value property</summary>
+        extern bool ISSOption._Value { [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///OptionBtnMaskColor property</summary>
+        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")]
+        extern uint ISSOption.OptionBtnMaskColor { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///OptionBtnUseMask property</summary>
+        extern bool ISSOption.OptionBtnUseMask { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///OptionBtnGraphics property</summary>
+        extern StdType.IPictureDisp ISSOption.OptionBtnGraphics { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        /// <summary>
+        ///Windowless property</summary>
+        extern bool ISSOption.Windowless { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
     }
 }

@@ -171,6 +171,24 @@ namespace Threed {
         }
 
         /// <summary>
+        /// Property FontName
+        /// </summary>
+        [DispId(1)]
+        string FontName {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [TypeLibFunc(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        /// <summary>
         /// Property FontSize
         /// </summary>
         [DispId(2)]

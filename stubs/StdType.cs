@@ -1,0 +1,22 @@
+// Stand-in for the interop types of Windows' "Standard OLE Types" library (stdole), which no
+// registry serves: the two dispatch interfaces that the Threed interop types name, with their
+// standard IIDs. Compiled into Interop.Threed by 001_Threed/Threed.csproj.
+using System;
+using System.Runtime.InteropServices;
+
+namespace StdType
+{
+	[Guid("BEF6E003-A874-101A-8BBA-00AA00300CAB")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[ComImport]
+	public interface IFontDisp
+	{
+	}
+
+	[Guid("7BF80981-BF32-101A-8BBB-00AA00300CAB")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[ComImport]
+	public interface IPictureDisp
+	{
+	}
+}
