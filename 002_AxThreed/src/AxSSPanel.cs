@@ -18,7 +18,7 @@ namespace AxThreed
     [DefaultProperty("_Caption")]
     public class AxSSPanel : AxHost
     {
-        private Threed.DSSPanel ocx;
+        private Threed.ISSPanel ocx;
         private AxSSPanelEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
         private EventHandler clickEvent;
@@ -273,7 +273,7 @@ namespace AxThreed
 
     [DispId(1)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool FontName
+        public virtual string FontName
         {
             get
             {
@@ -1425,7 +1425,7 @@ namespace AxThreed
         {
             try
             {
-                ocx = (Threed.DSSPanel)GetOcx();
+                ocx = (Threed.ISSPanel)GetOcx();
             }
             catch (System.Exception )
             {
