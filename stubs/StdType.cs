@@ -1,6 +1,6 @@
 // Stand-in for the interop types of Windows' "Standard OLE Types" library (stdole), which no
 // registry serves: the two dispatch interfaces that the Threed interop types name, with their
-// standard IIDs. Compiled into Interop.Threed by 001_Threed/Threed.csproj.
+// standard IIDs. Compiled into Interop.Threed by Threed/Threed.csproj.
 using System;
 using System.Runtime.InteropServices;
 
