@@ -1198,7 +1198,7 @@ namespace AxThreed
 		
 		protected override void DetachSink()
 		{
-			// Dettach the event multicaster from the supplied COM object.
+			// Detach the event multicaster from the supplied COM object.
 			try 
 			{
 				cookie.Disconnect();
