@@ -46,7 +46,7 @@ namespace Stubs
 		public Constants_BackStyle BackStyle { get; set; }
 		public Constants_CaptionStyle CaptionStyle { get; set; }
 		public bool Enabled { get; set; }
-		public StdType.IFontDisp Font { get; set; }
+		public stdole.IFontDisp Font { get; set; }
 		public Constants_Font3D Font3D { get; set; }
 		public bool FontBold { get; set; }
 		public bool FontItalic { get; set; }
@@ -60,10 +60,10 @@ namespace Stubs
 		public Constants_MarqueeDirection MarqueeDirection { get; set; }
 		public short MarqueeScrollAmount { get; set; }
 		public Constants_MarqueeStyle MarqueeStyle { get; set; }
-		public StdType.IPictureDisp MouseIcon { get; set; }
+		public stdole.IPictureDisp MouseIcon { get; set; }
 		public Constants_MousePointer MousePointer { get; set; }
 		public Constants_OLEDrop OLEDropMode { get; set; }
-		public StdType.IPictureDisp Picture { get; set; }
+		public stdole.IPictureDisp Picture { get; set; }
 		public short PictureFrames { get; set; }
 		public uint PictureMaskColor { get; set; }
 		public bool PictureUseMask { get; set; }
@@ -75,13 +75,13 @@ namespace Stubs
 		public bool _Value { get { return Value; } set { Value = value; } }
 		public uint OptionBtnMaskColor { get; set; }
 		public bool OptionBtnUseMask { get; set; }
-		public StdType.IPictureDisp OptionBtnGraphics { get; set; }
+		public stdole.IPictureDisp OptionBtnGraphics { get; set; }
 		public bool Windowless { get; set; }
 
-		public void let_Font(StdType.IFontDisp pFont) { Font = pFont; }
-		public void let_MouseIcon(StdType.IPictureDisp pVal) { MouseIcon = pVal; }
-		public void let_Picture(StdType.IPictureDisp pVal) { Picture = pVal; }
-		public void let_OptionBtnGraphics(StdType.IPictureDisp pVal) { OptionBtnGraphics = pVal; }
+		public void let_Font(stdole.IFontDisp pFont) { Font = pFont; }
+		public void let_MouseIcon(stdole.IPictureDisp pVal) { MouseIcon = pVal; }
+		public void let_Picture(stdole.IPictureDisp pVal) { Picture = pVal; }
+		public void let_OptionBtnGraphics(stdole.IPictureDisp pVal) { OptionBtnGraphics = pVal; }
 
 		public void Refresh() { RefreshCount++; }
 		public void PlaySoundFile(object SoundFile) { SoundFiles.Add(SoundFile); }

@@ -188,7 +188,7 @@ namespace AxThreed
 		[DispId(-512)]
 		[Browsable(true)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[ComAliasName("StdType.IFontDisp")]
+		[ComAliasName("stdole.IFontDisp")]
 		public override Font Font
 		{
 			get 
@@ -207,7 +207,7 @@ namespace AxThreed
 				base.Font = value;
 				if(ocx != null)
 				{
-					ocx.Font = (StdType.IFontDisp)GetIFontFromFont(value);
+					ocx.Font = (stdole.IFontDisp)GetIFontFromFont(value);
 				}
 			}
 		}
@@ -503,7 +503,7 @@ namespace AxThreed
 			}
 		}
 		
-		[ComAliasName("StdType.IPictureDisp")]
+		[ComAliasName("stdole.IPictureDisp")]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[DispId(-522)]
 		public virtual System.Drawing.Image MouseIcon
@@ -522,7 +522,7 @@ namespace AxThreed
 				{
 					throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.MouseIcon = (StdType.IPictureDisp)GetIPictureFromPicture(value);
+				ocx.MouseIcon = (stdole.IPictureDisp)GetIPictureFromPicture(value);
 			}
 		}
 		
@@ -570,7 +570,7 @@ namespace AxThreed
 			}
 		}
 		
-		[ComAliasName("StdType.IPictureDisp")]
+		[ComAliasName("stdole.IPictureDisp")]
 		[DispId(-523)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual System.Drawing.Image Picture
@@ -589,7 +589,7 @@ namespace AxThreed
 				{
 					throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.Picture = (StdType.IPictureDisp)GetIPictureFromPicture(value);
+				ocx.Picture = (stdole.IPictureDisp)GetIPictureFromPicture(value);
 			}
 		}
 		
@@ -840,7 +840,7 @@ namespace AxThreed
 		}
 		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[ComAliasName("StdType.IPictureDisp")]
+		[ComAliasName("stdole.IPictureDisp")]
 		[DispId(43)]
 		public virtual System.Drawing.Image OptionBtnGraphics
 		{
@@ -858,7 +858,7 @@ namespace AxThreed
 				{
 					throw new AxHost.InvalidActiveXStateException("OptionBtnGraphics", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.OptionBtnGraphics = (StdType.IPictureDisp)GetIPictureFromPicture(value);
+				ocx.OptionBtnGraphics = (stdole.IPictureDisp)GetIPictureFromPicture(value);
 			}
 		}
 		

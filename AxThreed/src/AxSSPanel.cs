@@ -5,7 +5,7 @@ using Microsoft.Win32;
 using System.Drawing;
 using System.Windows.Forms;
 using AxHost = System.Windows.Forms.AxHost;
-using StdType;
+using stdole;
 
 namespace AxThreed
 {
@@ -184,7 +184,7 @@ namespace AxThreed
         [DispId((-512))]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Browsable(true)]
-        [ComAliasName("StdType.IFontDisp")]
+        [ComAliasName("stdole.IFontDisp")]
         public override Font Font
         {
             get
@@ -200,7 +200,7 @@ namespace AxThreed
                 base.Font = value;
                 if (ocx != null)
                 {
-                    ocx.Font = (StdType.IFontDisp)AxHost.GetIFontFromFont(value);
+                    ocx.Font = (stdole.IFontDisp)AxHost.GetIFontFromFont(value);
                 }
             }
         }
@@ -489,7 +489,7 @@ namespace AxThreed
 
     [DispId((-522))]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         public virtual Image MouseIcon
         {
             get
@@ -506,7 +506,7 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.MouseIcon = (StdType.IPictureDisp)AxHost.GetIPictureFromPicture(value);
+                ocx.MouseIcon = (stdole.IPictureDisp)AxHost.GetIPictureFromPicture(value);
             }
         }
 
@@ -556,7 +556,7 @@ namespace AxThreed
 
     [DispId((-523))]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         public virtual Image Picture
         {
             get
@@ -573,7 +573,7 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.Picture = (StdType.IPictureDisp)AxHost.GetIPictureFromPicture(value);
+                ocx.Picture = (stdole.IPictureDisp)AxHost.GetIPictureFromPicture(value);
             }
         }
 
@@ -690,7 +690,7 @@ namespace AxThreed
 
     [DispId(56)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         public virtual Image PictureBackground
         {
             get
@@ -707,7 +707,7 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureBackground", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.PictureBackground = (StdType.IPictureDisp)AxHost.GetIPictureFromPicture(value);
+                ocx.PictureBackground = (stdole.IPictureDisp)AxHost.GetIPictureFromPicture(value);
             }
         }
 

@@ -17,21 +17,21 @@ namespace Threed {
         [System.Runtime.InteropServices.DispIdAttribute((- 512))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_Font([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IFontDisp")] StdType.IFontDisp pFont);
+        public virtual extern void let_Font([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] stdole.IFontDisp pFont);
         
         /// <summary>
         ///SetMouseIcon method</summary>
         [System.Runtime.InteropServices.DispIdAttribute((- 522))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_MouseIcon([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_MouseIcon([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
         
         /// <summary>
         ///SetPicture method</summary>
         [System.Runtime.InteropServices.DispIdAttribute((- 523))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_Picture([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_Picture([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
         
         /// <summary>
         ///Refresh method</summary>
@@ -62,14 +62,14 @@ namespace Threed {
         [System.Runtime.InteropServices.DispIdAttribute(28)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_PictureDisabled([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_PictureDisabled([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
         
         /// <summary>
         ///SetPictureDn method</summary>
         [System.Runtime.InteropServices.DispIdAttribute(27)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_PictureDn([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_PictureDn([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
         
         /// <summary>
         ///DoClick method</summary>
@@ -163,21 +163,21 @@ namespace Threed {
         [System.Runtime.InteropServices.DispIdAttribute((- 512))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_Font([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IFontDisp")] StdType.IFontDisp pFont);
+        public virtual extern void let_Font([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] stdole.IFontDisp pFont);
         
         /// <summary>
         ///SetMouseIcon method</summary>
         [System.Runtime.InteropServices.DispIdAttribute((- 522))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_MouseIcon([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_MouseIcon([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
         
         /// <summary>
         ///SetPicture method</summary>
         [System.Runtime.InteropServices.DispIdAttribute((- 523))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_Picture([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_Picture([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
         
         /// <summary>
         ///Refresh method</summary>
@@ -208,7 +208,7 @@ namespace Threed {
         [System.Runtime.InteropServices.DispIdAttribute(56)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_PictureBackground([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_PictureBackground([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
     }
     
     /// <summary>
@@ -226,21 +226,21 @@ namespace Threed {
         [System.Runtime.InteropServices.DispIdAttribute((- 512))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_Font([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IFontDisp")] StdType.IFontDisp pFont);
+        public virtual extern void let_Font([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] stdole.IFontDisp pFont);
         
         /// <summary>
         ///SetMouseIcon method</summary>
         [System.Runtime.InteropServices.DispIdAttribute((- 522))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_MouseIcon([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_MouseIcon([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
         
         /// <summary>
         ///SetPicture method</summary>
         [System.Runtime.InteropServices.DispIdAttribute((- 523))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_Picture([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_Picture([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
         
         /// <summary>
         ///Refresh method</summary>
@@ -271,7 +271,7 @@ namespace Threed {
         [System.Runtime.InteropServices.DispIdAttribute(43)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void let_OptionBtnGraphics([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        public virtual extern void let_OptionBtnGraphics([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
         
         /// <summary>
         ///PictureAnimationDelay property</summary>
@@ -283,8 +283,8 @@ namespace Threed {
         
         /// <summary>
         ///BackColor property</summary>
-        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")]
-        extern uint ISSOption.BackColor { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        extern uint ISSOption.BackColor { [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
         
         /// <summary>
         ///BackStyle property</summary>
@@ -300,7 +300,7 @@ namespace Threed {
         
         /// <summary>
         ///Font property</summary>
-        extern StdType.IFontDisp ISSOption.Font { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("StdType.IFontDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("StdType.IFontDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        extern stdole.IFontDisp ISSOption.Font { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
         
         /// <summary>
         ///Font3D property</summary>
@@ -332,13 +332,13 @@ namespace Threed {
         
         /// <summary>
         ///ForeColor property</summary>
-        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")]
-        extern uint ISSOption.ForeColor { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        extern uint ISSOption.ForeColor { [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
         
         /// <summary>
         ///hWnd property</summary>
-        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_HANDLE")]
-        extern int ISSOption.hWnd { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_HANDLE")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")]
+        extern int ISSOption.hWnd { [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
         
         /// <summary>
         ///MarqueeDelay property</summary>
@@ -358,7 +358,7 @@ namespace Threed {
         
         /// <summary>
         ///MouseIcon property</summary>
-        extern StdType.IPictureDisp ISSOption.MouseIcon { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        extern stdole.IPictureDisp ISSOption.MouseIcon { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
         
         /// <summary>
         ///MousePointer property</summary>
@@ -370,7 +370,7 @@ namespace Threed {
         
         /// <summary>
         ///Picture property</summary>
-        extern StdType.IPictureDisp ISSOption.Picture { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        extern stdole.IPictureDisp ISSOption.Picture { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
         
         /// <summary>
         ///PictureFrames property</summary>
@@ -378,8 +378,8 @@ namespace Threed {
         
         /// <summary>
         ///PictureMaskColor property</summary>
-        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")]
-        extern uint ISSOption.PictureMaskColor { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        extern uint ISSOption.PictureMaskColor { [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
         
         /// <summary>
         ///PictureUseMask property</summary>
@@ -411,8 +411,8 @@ namespace Threed {
         
         /// <summary>
         ///OptionBtnMaskColor property</summary>
-        [System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")]
-        extern uint ISSOption.OptionBtnMaskColor { [return: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("StdType.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        extern uint ISSOption.OptionBtnMaskColor { [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
         
         /// <summary>
         ///OptionBtnUseMask property</summary>
@@ -420,7 +420,7 @@ namespace Threed {
         
         /// <summary>
         ///OptionBtnGraphics property</summary>
-        extern StdType.IPictureDisp ISSOption.OptionBtnGraphics { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("StdType.IPictureDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        extern stdole.IPictureDisp ISSOption.OptionBtnGraphics { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [return: System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp"), System.Runtime.InteropServices.In()] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
         
         /// <summary>
         ///Windowless property</summary>

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using StdType;
+using stdole;
 
 namespace Threed
 {
@@ -15,17 +15,17 @@ namespace Threed
 		[DispId(-512)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_Font([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("StdType.IFontDisp")] IFontDisp pFont);
+		void let_Font([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("stdole.IFontDisp")] IFontDisp pFont);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]
 		[DispId(-522)]
-		void let_MouseIcon([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+		void let_MouseIcon([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
 
 		[DispId(-523)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_Picture([MarshalAs(UnmanagedType.Interface)][ComAliasName("StdType.IPictureDisp")][In] IPictureDisp pVal);
+		void let_Picture([MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IPictureDisp")][In] IPictureDisp pVal);
 
 		[DispId(-550)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Runtime)]
@@ -46,12 +46,12 @@ namespace Threed
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]
 		[DispId(28)]
-		void let_PictureDisabled([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+		void let_PictureDisabled([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
 
 		[DispId(27)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_PictureDn([MarshalAs(UnmanagedType.Interface)][ComAliasName("StdType.IPictureDisp")][In] IPictureDisp pVal);
+		void let_PictureDn([MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IPictureDisp")][In] IPictureDisp pVal);
 
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-551)]

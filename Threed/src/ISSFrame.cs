@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using StdType;
+using stdole;
 
 namespace Threed
 {
@@ -15,17 +15,17 @@ namespace Threed
 		[DispId(-512)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_Font([MarshalAs(UnmanagedType.Interface)][ComAliasName("StdType.IFontDisp")][In] IFontDisp pFont);
+		void let_Font([MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IFontDisp")][In] IFontDisp pFont);
 
 		[DispId(-522)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_MouseIcon([MarshalAs(UnmanagedType.Interface)][ComAliasName("StdType.IPictureDisp")][In] IPictureDisp pVal);
+		void let_MouseIcon([MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IPictureDisp")][In] IPictureDisp pVal);
 
 		[DispId(-523)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_Picture([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+		void let_Picture([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
 
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-550)]
@@ -46,6 +46,6 @@ namespace Threed
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]
 		[DispId(56)]
-		void let_PictureBackground([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+		void let_PictureBackground([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
 	}
 }

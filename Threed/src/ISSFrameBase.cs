@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using StdType;
+using stdole;
 
 namespace Threed
 {
@@ -13,17 +13,17 @@ namespace Threed
 		[DispId(-512)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_Font([MarshalAs(UnmanagedType.Interface)][ComAliasName("StdType.IFontDisp")][In] IFontDisp pFont);
+		void let_Font([MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IFontDisp")][In] IFontDisp pFont);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]
 		[DispId(-522)]
-		void let_MouseIcon([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+		void let_MouseIcon([MarshalAs(UnmanagedType.Interface)][In][ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
 
 		[DispId(-523)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_Picture([ComAliasName("StdType.IPictureDisp")][MarshalAs(UnmanagedType.Interface)][In] IPictureDisp pVal);
+		void let_Picture([ComAliasName("stdole.IPictureDisp")][MarshalAs(UnmanagedType.Interface)][In] IPictureDisp pVal);
 
 		[DispId(-550)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -44,6 +44,6 @@ namespace Threed
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]
 		[DispId(56)]
-		void let_PictureBackground([MarshalAs(UnmanagedType.Interface)][ComAliasName("StdType.IPictureDisp")][In] IPictureDisp pVal);
+		void let_PictureBackground([MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IPictureDisp")][In] IPictureDisp pVal);
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using StdType;
+using stdole;
 
 namespace Threed
 {
@@ -19,8 +19,8 @@ namespace Threed
 		bool PictureAnimationEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x36)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x36)] [param: In] set; }
 
 		[DispId(-501)]
-		[ComAliasName("StdType.OLE_COLOR")]
-		uint BackColor { [return: ComAliasName("StdType.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] [param: In] [param: ComAliasName("StdType.OLE_COLOR")] set; }
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint BackColor { [return: ComAliasName("stdole.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] [param: In] [param: ComAliasName("stdole.OLE_COLOR")] set; }
 
 		[DispId(-502)]
 		Constants_BackStyle BackStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(-502)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-502)] [param: In] set; }
@@ -31,12 +31,12 @@ namespace Threed
 		[DispId(-514)]
 		bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] [param: In] set; }
 
-		StdType.IFontDisp Font { [return: MarshalAs(UnmanagedType.Interface)] [return: ComAliasName("StdType.IFontDisp")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] [param: ComAliasName("StdType.IFontDisp")] set; }
+		stdole.IFontDisp Font { [return: MarshalAs(UnmanagedType.Interface)] [return: ComAliasName("stdole.IFontDisp")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] [param: ComAliasName("stdole.IFontDisp")] set; }
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-512)]
-		void let_Font([ComAliasName("StdType.IFontDisp")][In][MarshalAs(UnmanagedType.Interface)] IFontDisp pFont);
+		void let_Font([ComAliasName("stdole.IFontDisp")][In][MarshalAs(UnmanagedType.Interface)] IFontDisp pFont);
 
 		[DispId(9)]
 		Constants_Font3D Font3D { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] [param: In] set; }
@@ -60,12 +60,12 @@ namespace Threed
 		bool FontUnderline { [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 0x40)] [param: In] set; }
 
 		[DispId(-513)]
-		[ComAliasName("StdType.OLE_COLOR")]
-		uint ForeColor { [return: ComAliasName("StdType.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-513)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-513)] [param: In] [param: ComAliasName("StdType.OLE_COLOR")] set; }
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint ForeColor { [return: ComAliasName("stdole.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-513)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-513)] [param: In] [param: ComAliasName("stdole.OLE_COLOR")] set; }
 
 		[DispId(-515)]
-		[ComAliasName("StdType.OLE_HANDLE")]
-		int hWnd { [return: ComAliasName("StdType.OLE_HANDLE")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-515)] get; }
+		[ComAliasName("stdole.OLE_HANDLE")]
+		int hWnd { [return: ComAliasName("stdole.OLE_HANDLE")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-515)] get; }
 
 		[DispId(0x20)]
 		short MarqueeDelay { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)] [param: In] set; }
@@ -79,12 +79,12 @@ namespace Threed
 		[DispId(60)]
 		Constants_MarqueeStyle MarqueeStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(60)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(60)] [param: In] set; }
 
-		StdType.IPictureDisp MouseIcon { [return: MarshalAs(UnmanagedType.Interface)] [return: ComAliasName("StdType.IPictureDisp")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-522)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-522)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] [param: ComAliasName("StdType.IPictureDisp")] set; }
+		stdole.IPictureDisp MouseIcon { [return: MarshalAs(UnmanagedType.Interface)] [return: ComAliasName("stdole.IPictureDisp")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-522)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-522)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] [param: ComAliasName("stdole.IPictureDisp")] set; }
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]
 		[DispId(-522)]
-		void let_MouseIcon([In][ComAliasName("StdType.IPictureDisp")][MarshalAs(UnmanagedType.Interface)] IPictureDisp pVal);
+		void let_MouseIcon([In][ComAliasName("stdole.IPictureDisp")][MarshalAs(UnmanagedType.Interface)] IPictureDisp pVal);
 
 		[DispId(-521)]
 		Constants_MousePointer MousePointer { [MethodImpl(MethodImplOptions.InternalCall), DispId(-521)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-521)] [param: In] set; }
@@ -92,19 +92,19 @@ namespace Threed
 		[DispId(0x60f)]
 		Constants_OLEDrop OLEDropMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60f)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60f)] [param: In] set; }
 
-		StdType.IPictureDisp Picture { [return: MarshalAs(UnmanagedType.Interface)] [return: ComAliasName("StdType.IPictureDisp")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-523)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-523)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] [param: ComAliasName("StdType.IPictureDisp")] set; }
+		stdole.IPictureDisp Picture { [return: MarshalAs(UnmanagedType.Interface)] [return: ComAliasName("stdole.IPictureDisp")] [MethodImpl(MethodImplOptions.InternalCall), DispId(-523)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-523)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] [param: ComAliasName("stdole.IPictureDisp")] set; }
 
 		[DispId(-523)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]
-		void let_Picture([ComAliasName("StdType.IPictureDisp")][MarshalAs(UnmanagedType.Interface)][In] IPictureDisp pVal);
+		void let_Picture([ComAliasName("stdole.IPictureDisp")][MarshalAs(UnmanagedType.Interface)][In] IPictureDisp pVal);
 
 		[DispId(0x23)]
 		short PictureFrames { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23)] [param: In] set; }
 
 		[DispId(0x24)]
-		[ComAliasName("StdType.OLE_COLOR")]
-		uint PictureMaskColor { [return: ComAliasName("StdType.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] [param: In] [param: ComAliasName("StdType.OLE_COLOR")] set; }
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint PictureMaskColor { [return: ComAliasName("stdole.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] [param: In] [param: ComAliasName("stdole.OLE_COLOR")] set; }
 
 		[DispId(0x25)]
 		bool PictureUseMask { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] [param: In] set; }
@@ -144,18 +144,18 @@ namespace Threed
 		bool _Value { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0)] [param: In] set; }
 
 		[DispId(0x29)]
-		[ComAliasName("StdType.OLE_COLOR")]
-		uint OptionBtnMaskColor { [return: ComAliasName("StdType.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29)] [param: In] [param: ComAliasName("StdType.OLE_COLOR")] set; }
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint OptionBtnMaskColor { [return: ComAliasName("stdole.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29)] [param: In] [param: ComAliasName("stdole.OLE_COLOR")] set; }
 
 		[DispId(0x2a)]
 		bool OptionBtnUseMask { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a)] [param: In] set; }
 
-		StdType.IPictureDisp OptionBtnGraphics { [return: MarshalAs(UnmanagedType.Interface)] [return: ComAliasName("StdType.IPictureDisp")] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] [param: ComAliasName("StdType.IPictureDisp")] set; }
+		stdole.IPictureDisp OptionBtnGraphics { [return: MarshalAs(UnmanagedType.Interface)] [return: ComAliasName("stdole.IPictureDisp")] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] [param: ComAliasName("stdole.IPictureDisp")] set; }
 
 		[DispId(43)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_OptionBtnGraphics([In][MarshalAs(UnmanagedType.Interface)][ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+		void let_OptionBtnGraphics([In][MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
 
 		[DispId(0x43)]
 		bool Windowless { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x43)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x43)] [param: In] set; }

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using StdType;
+using stdole;
 
 namespace Threed
 {
@@ -13,17 +13,17 @@ namespace Threed
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-512)]
-		void let_Font([ComAliasName("StdType.IFontDisp")][MarshalAs(UnmanagedType.Interface)][In] IFontDisp pFont);
+		void let_Font([ComAliasName("stdole.IFontDisp")][MarshalAs(UnmanagedType.Interface)][In] IFontDisp pFont);
 
 		[DispId(-522)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]
-		void let_MouseIcon([MarshalAs(UnmanagedType.Interface)][ComAliasName("StdType.IPictureDisp")][In] IPictureDisp pVal);
+		void let_MouseIcon([MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IPictureDisp")][In] IPictureDisp pVal);
 
 		[DispId(-523)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void let_Picture([MarshalAs(UnmanagedType.Interface)][ComAliasName("StdType.IPictureDisp")][In] IPictureDisp pVal);
+		void let_Picture([MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IPictureDisp")][In] IPictureDisp pVal);
 
 		[DispId(-550)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Runtime)]

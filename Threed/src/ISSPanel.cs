@@ -44,16 +44,16 @@ namespace Threed {
         /// Property BackColor
         /// </summary>
         [DispId(-501)]
-        [ComAliasName("StdType.OLE_COLOR")]
+        [ComAliasName("stdole.OLE_COLOR")]
         uint BackColor {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-501)]
-            [return: ComAliasName("StdType.OLE_COLOR")]
+            [return: ComAliasName("stdole.OLE_COLOR")]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-501)]
             [param: In]
-            [param: ComAliasName("StdType.OLE_COLOR")]
+            [param: ComAliasName("stdole.OLE_COLOR")]
             set;
         }
 
@@ -102,17 +102,17 @@ namespace Threed {
         /// <summary>
         /// Property Font
         /// </summary>
-        StdType.IFontDisp Font {
+        stdole.IFontDisp Font {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-512)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            [return: ComAliasName("StdType.IFontDisp")]
+            [return: ComAliasName("stdole.IFontDisp")]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-512)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            [param: ComAliasName("StdType.IFontDisp")]
+            [param: ComAliasName("stdole.IFontDisp")]
             set;
         }
 
@@ -122,7 +122,7 @@ namespace Threed {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(-512)]
-        void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IFontDisp")] StdType.IFontDisp pFont);
+        void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] stdole.IFontDisp pFont);
 
         /// <summary>
         /// Property Font3D
@@ -240,16 +240,16 @@ namespace Threed {
         /// Property ForeColor
         /// </summary>
         [DispId(-513)]
-        [ComAliasName("StdType.OLE_COLOR")]
+        [ComAliasName("stdole.OLE_COLOR")]
         uint ForeColor {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-513)]
-            [return: ComAliasName("StdType.OLE_COLOR")]
+            [return: ComAliasName("stdole.OLE_COLOR")]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-513)]
             [param: In]
-            [param: ComAliasName("StdType.OLE_COLOR")]
+            [param: ComAliasName("stdole.OLE_COLOR")]
             set;
         }
 
@@ -257,11 +257,11 @@ namespace Threed {
         /// Property hWnd
         /// </summary>
         [DispId(-515)]
-        [ComAliasName("StdType.OLE_HANDLE")]
+        [ComAliasName("stdole.OLE_HANDLE")]
         int hWnd {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-515)]
-            [return: ComAliasName("StdType.OLE_HANDLE")]
+            [return: ComAliasName("stdole.OLE_HANDLE")]
             get;
         }
 
@@ -324,17 +324,17 @@ namespace Threed {
         /// <summary>
         /// Property MouseIcon
         /// </summary>
-        StdType.IPictureDisp MouseIcon {
+        stdole.IPictureDisp MouseIcon {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-522)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            [return: ComAliasName("StdType.IPictureDisp")]
+            [return: ComAliasName("stdole.IPictureDisp")]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-522)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            [param: ComAliasName("StdType.IPictureDisp")]
+            [param: ComAliasName("stdole.IPictureDisp")]
             set;
         }
 
@@ -344,7 +344,7 @@ namespace Threed {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(-522)]
-        void let_MouseIcon([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        void let_MouseIcon([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
 
         /// <summary>
         /// Property MousePointer
@@ -377,17 +377,17 @@ namespace Threed {
         /// <summary>
         /// Property Picture
         /// </summary>
-        StdType.IPictureDisp Picture {
+        stdole.IPictureDisp Picture {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-523)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            [return: ComAliasName("StdType.IPictureDisp")]
+            [return: ComAliasName("stdole.IPictureDisp")]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-523)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            [param: ComAliasName("StdType.IPictureDisp")]
+            [param: ComAliasName("stdole.IPictureDisp")]
             set;
         }
 
@@ -397,7 +397,7 @@ namespace Threed {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(-523)]
-        void let_Picture([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        void let_Picture([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
 
         /// <summary>
         /// Property PictureFrames
@@ -417,16 +417,16 @@ namespace Threed {
         /// Property PictureMaskColor
         /// </summary>
         [DispId(36)]
-        [ComAliasName("StdType.OLE_COLOR")]
+        [ComAliasName("stdole.OLE_COLOR")]
         uint PictureMaskColor {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(36)]
-            [return: ComAliasName("StdType.OLE_COLOR")]
+            [return: ComAliasName("stdole.OLE_COLOR")]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(36)]
             [param: In]
-            [param: ComAliasName("StdType.OLE_COLOR")]
+            [param: ComAliasName("stdole.OLE_COLOR")]
             set;
         }
 
@@ -505,17 +505,17 @@ namespace Threed {
         /// <summary>
         /// Property PictureBackground
         /// </summary>
-        StdType.IPictureDisp PictureBackground {
+        stdole.IPictureDisp PictureBackground {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(56)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            [return: ComAliasName("StdType.IPictureDisp")]
+            [return: ComAliasName("stdole.IPictureDisp")]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(56)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            [param: ComAliasName("StdType.IPictureDisp")]
+            [param: ComAliasName("stdole.IPictureDisp")]
             set;
         }
 
@@ -525,7 +525,7 @@ namespace Threed {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(56)]
-        void let_PictureBackground([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] StdType.IPictureDisp pVal);
+        void let_PictureBackground([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp pVal);
 
         /// <summary>
         /// Property ClipControls
@@ -661,16 +661,16 @@ namespace Threed {
         /// Property FloodColor
         /// </summary>
         [DispId(19)]
-        [ComAliasName("StdType.OLE_COLOR")]
+        [ComAliasName("stdole.OLE_COLOR")]
         uint FloodColor {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(19)]
-            [return: ComAliasName("StdType.OLE_COLOR")]
+            [return: ComAliasName("stdole.OLE_COLOR")]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(19)]
             [param: In]
-            [param: ComAliasName("StdType.OLE_COLOR")]
+            [param: ComAliasName("stdole.OLE_COLOR")]
             set;
         }
 

@@ -5,7 +5,7 @@ namespace Threed
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
-    using StdType;
+    using stdole;
 
     [Guid("B28088C0-F453-11CF-9C7D-0000C09300C4")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -27,24 +27,24 @@ namespace Threed
         void Refresh();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         [DispId(-512)]
-        void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IFontDisp")] IFontDisp pFont);
+        void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] IFontDisp pFont);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         [DispId(-523)]
-        void let_Picture([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        void let_Picture([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         [DispId(28)]
-        void let_PictureDisabled([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        void let_PictureDisabled([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         [DispId(57)]
-        void let_PictureDnDisabled([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        void let_PictureDnDisabled([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         [DispId(27)]
-        void let_PictureDn([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        void let_PictureDn([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         [DispId(29), TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void let_PictureUp([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        void let_PictureUp([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         [DispId(-522)]
-        void let_MouseIcon([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        void let_MouseIcon([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
     }
 }

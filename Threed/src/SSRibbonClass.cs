@@ -1,6 +1,6 @@
 namespace Threed
 {
-    using StdType;
+    using stdole;
     using System;
     using System.Reflection;
     using System.Runtime.CompilerServices;
@@ -10,11 +10,11 @@ namespace Threed
     public class SSRibbonClass : ISSRibbon, SSRibbon, DSSRibbonEvents_Event
     {
         [DispId(-512), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IFontDisp")] IFontDisp pFont);
+        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] IFontDisp pFont);
         [DispId(-522), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void let_MouseIcon([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        public virtual extern void let_MouseIcon([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [DispId(-523), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void let_Picture([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        public virtual extern void let_Picture([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [DispId(-550), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Refresh();
         [DispId(30), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -24,12 +24,12 @@ namespace Threed
         [DispId(0x610), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void OLEDrag();
         [DispId(28), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void let_PictureDisabled([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        public virtual extern void let_PictureDisabled([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [DispId(0x1b), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void let_PictureDn([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        public virtual extern void let_PictureDn([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [DispId(0x1d), SpecialName, TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void let_PictureUp([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        public virtual extern void let_PictureUp([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
         [DispId(0x39), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void let_PictureDnDisabled([In, MarshalAs(UnmanagedType.Interface), ComAliasName("StdType.IPictureDisp")] IPictureDisp pVal);
+        public virtual extern void let_PictureDnDisabled([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp pVal);
     }
 }

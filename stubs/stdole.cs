@@ -1,10 +1,10 @@
-// Stand-in for the interop types of Windows' "Standard OLE Types" library (stdole), which no
-// registry serves: the two dispatch interfaces that the Threed interop types name, with their
-// standard IIDs. Compiled into Interop.Threed by Threed/Threed.csproj.
+// Stand-in for the interop types of Windows' "Standard OLE Types" library (stdole): NuGet's stdole
+// package may be used only with Visual Studio. The two dispatch interfaces that the Threed interop
+// types name, with their standard IIDs. Compiled into Interop.Threed by Threed/Threed.csproj.
 using System;
 using System.Runtime.InteropServices;
 
-namespace StdType
+namespace stdole
 {
 	[Guid("BEF6E003-A874-101A-8BBA-00AA00300CAB")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
