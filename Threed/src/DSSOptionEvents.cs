@@ -6,7 +6,7 @@ namespace Threed
 {
 	[Guid("84049E2B-AB40-4F87-80C0-C8D1AC5C414C")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibType(4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface DSSOptionEvents
 	{

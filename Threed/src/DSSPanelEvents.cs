@@ -6,7 +6,7 @@ namespace Threed
 {
 	[Guid("7D7F14B7-2A77-43B3-B76F-085FB6870E33")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibType(4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface DSSPanelEvents
 	{

@@ -5,7 +5,7 @@ namespace Threed
 {
 	[Guid("681B6DEF-4FB8-4375-B796-C06AFAC225C4")]
 	[ComImport]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ISSButtonBase
 	{
 	}

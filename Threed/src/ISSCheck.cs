@@ -39,19 +39,19 @@ namespace Threed {
         Constants_Font3D Font3D { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] [param: In] set; }
 
         [DispId(3)]
-        bool FontBold { [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 0x40)] [param: In] set; }
+        bool FontBold { [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(4)]
-        bool FontItalic { [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short) 0x40)] [param: In] set; }
+        bool FontItalic { [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(2)]
-        float FontSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short) 0x40)] [param: In] set; }
+        float FontSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(5)]
-        bool FontStrikethru { [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc((short) 0x40)] [param: In] set; }
+        bool FontStrikethru { [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(6)]
-        bool FontUnderline { [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 0x40)] [param: In] set; }
+        bool FontUnderline { [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(-513)]
         [ComAliasName("stdole.OLE_COLOR")]
@@ -123,7 +123,7 @@ namespace Threed {
         void OLEDrag();
 
         [DispId(-518)]
-        string Caption { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc((short) 12)] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] get; [TypeLibFunc((short) 12)] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(7)]
         Constants_AlignTo Alignment { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [param: In] set; }
@@ -132,10 +132,10 @@ namespace Threed {
         Constants_PictureAlignment PictureAlignment { [MethodImpl(MethodImplOptions.InternalCall), DispId(40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(40)] [param: In] set; }
 
         [DispId(0x41)]
-        int BoundValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x41), TypeLibFunc((short) 0x74)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x41), TypeLibFunc((short) 0x74)] [param: In] set; }
+        int BoundValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x41), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x41), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(0)]
-        int _Value { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0)] [param: In] set; }
+        int _Value { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)] [param: In] set; }
 
         [DispId(0x2f)]
         Constants_CheckBoxValue Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2f)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2f)] [param: In] set; }

@@ -8,7 +8,7 @@ namespace Threed
 {
 	[Guid("AAD093B0-F9CA-11CF-9C85-0000C09300C4")]
 	[DefaultMember("_Value")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ISSCommand : ISSButtonBase
 	{

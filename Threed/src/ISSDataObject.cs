@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Threed
 {
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("6B976287-3692-11D0-9B8A-0000C0F04C96")]
 	[ComImport]
 	public interface ISSDataObject

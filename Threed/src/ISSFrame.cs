@@ -9,7 +9,7 @@ namespace Threed
 	[Guid("1E8B9951-DB45-11CF-9B47-0000C0F04C96")]
 	[ComImport]
 	[DefaultMember("_Caption")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ISSFrame : ISSFrameBase
 	{
 		[DispId(-512)]

@@ -7,7 +7,7 @@ namespace Threed
 {
 	[Guid("1710F030-425E-11D0-8A5C-0000C09300C4")]
 	[ComImport]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ISSFrameBase : ISSBase
 	{
 		[DispId(-512)]

@@ -7,7 +7,7 @@ using stdole;
 namespace Threed
 {
 	[DefaultMember("_Value")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("D1146D80-EEB2-11CF-8602-0000C09300C4")]
 	[ComImport]
 	public interface ISSOption : ISSOptionBase
@@ -42,22 +42,22 @@ namespace Threed
 		Constants_Font3D Font3D { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] [param: In] set; }
 
 		[DispId(3)]
-		bool FontBold { [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 0x40)] [param: In] set; }
+		bool FontBold { [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
 		[DispId(4)]
-		bool FontItalic { [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short) 0x40)] [param: In] set; }
+		bool FontItalic { [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
 		[DispId(1)]
-		string FontName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc((short) 0x40)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		string FontName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
 
 		[DispId(2)]
-		float FontSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short) 0x40)] [param: In] set; }
+		float FontSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
 		[DispId(5)]
-		bool FontStrikethru { [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc((short) 0x40)] [param: In] set; }
+		bool FontStrikethru { [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
 		[DispId(6)]
-		bool FontUnderline { [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 0x40)] [param: In] set; }
+		bool FontUnderline { [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
 		[DispId(-513)]
 		[ComAliasName("stdole.OLE_COLOR")]
@@ -129,7 +129,7 @@ namespace Threed
 		void OLEDrag();
 
 		[DispId(-518)]
-		string Caption { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc((short) 12)] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] get; [TypeLibFunc((short) 12)] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		string Caption { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)] [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
 
 		[DispId(7)]
 		Constants_AlignTo Alignment { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [param: In] set; }
@@ -141,7 +141,7 @@ namespace Threed
 		bool Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] [param: In] set; }
 
 		[DispId(0)]
-		bool _Value { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0)] [param: In] set; }
+		bool _Value { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)] [param: In] set; }
 
 		[DispId(0x29)]
 		[ComAliasName("stdole.OLE_COLOR")]

@@ -5,7 +5,7 @@ using stdole;
 
 namespace Threed
 {
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	[Guid("D75CDA00-0AFB-11D0-8602-0000C09300C4")]
 	public interface ISSOptionBase : ISSBase

@@ -10,7 +10,7 @@ namespace Threed {
     [ComImport]
     [Guid("240210C0-E3B3-11CF-BE3F-0000C0F04C96")]
     [DefaultMember("_Caption")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSPanel : ISSFrameBase {
         /// <summary>
         /// Property PictureAnimationDelay
@@ -145,11 +145,11 @@ namespace Threed {
         bool FontBold {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(3)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(3)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -161,10 +161,10 @@ namespace Threed {
         bool FontItalic {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(4)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(4)]
             [param: In]
             set;
@@ -177,12 +177,12 @@ namespace Threed {
         string FontName {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(1)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(1)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
@@ -195,10 +195,10 @@ namespace Threed {
         float FontSize {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(2)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(2)]
             [param: In]
             set;
@@ -211,10 +211,10 @@ namespace Threed {
         bool FontStrikethru {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(5)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(5)]
             [param: In]
             set;
@@ -227,10 +227,10 @@ namespace Threed {
         bool FontUnderline {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(6)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(6)]
             [param: In]
             set;
@@ -548,12 +548,12 @@ namespace Threed {
         string Caption {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-518)]
-            [TypeLibFunc(4156)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(-518)]
-            [TypeLibFunc(4156)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
@@ -709,12 +709,12 @@ namespace Threed {
         string _Caption {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(0)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(0)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
@@ -741,11 +741,11 @@ namespace Threed {
         Constants_ShadowColor ShadowColor {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(8)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(8)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
